@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Metro;
 using System.Data.SqlClient;
-using AmirCalendar;
 using DevComponents.DotNetBar;
 
 namespace norralia
