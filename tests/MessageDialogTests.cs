@@ -23,7 +23,6 @@ public class MessageDialogTests
     [Fact]
     public void OkAndCancelAnswerAndClose()
     {
-        frm_message.message_resault = false;
         var form = new frm_message("Save the changes?", "Question", true, true);
         form.Show();
         Assert.Equal("Question", form.Text);
@@ -42,12 +41,24 @@ public class MessageDialogTests
     [Fact]
     public void HiddenOkIsNotClickable()
     {
-        frm_message.message_resault = false;
         var form = new frm_message("Not saved.", "Notice", false, false);
         form.Show();
         ClickBar(form, 0);
         Assert.False(frm_message.message_resault);
         Assert.False(form.IsDisposed);
         form.Close();
+    }
+
+    [Fact]
+    public void ClosingFromTheFrameAnswersFalse()
+    {
+        var form = new frm_message("Save the changes?", "Question", true, true);
+        form.Show();
+        ClickBar(form, 0.5);
+        Assert.True(frm_message.message_resault);
+        form = new frm_message("Delete the file?", "Question", true, true);
+        form.Show();
+        form.Close();
+        Assert.False(frm_message.message_resault);
     }
 }

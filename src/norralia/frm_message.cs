@@ -10,13 +10,14 @@ namespace norralia
     {
 
         /// <summary>
-        /// Shared by every instance. OK sets it true and cancel sets it false, and nothing resets
-        /// it, so closing from the frame keeps the previous dialog's result.
+        /// Shared by every instance. Each dialog starts it false; OK sets it true and cancel sets it
+        /// false, so closing from the frame answers false.
         /// </summary>
         public static bool message_resault = false;
         
         public frm_message(string text, string caption, bool ok, bool cancel)
         {
+            message_resault = false;
             InitializeComponent();
             this.Text = caption;
             rtx_text.Text = text;
