@@ -280,7 +280,7 @@ namespace dataGridViewCellPaintTest
         /// </summary>
         static private Size getSize(string s)
         {
-            Size TextSize = TextRenderer.MeasureText(g, s, f, cellBounds.Size);
+            Size TextSize = TextRenderer.MeasureText(g, s, f);
             return TextSize;
         }
         /// <summary>
