@@ -51,8 +51,8 @@ namespace dataGridViewCellPaintTest
                 {
                     g = e.Graphics;
                     f = e.CellStyle.Font;
-                    string strt = Convert.ToString(e.FormattedValue);
-                    List<string> rows = buildRows(strt);
+                    string cellText = Convert.ToString(e.FormattedValue);
+                    List<string> rows = buildRows(cellText);
                     List<int> textBasePoints = getTextBasePoints(rows.Count);
 
                     List<wordLocation> wordsFound = findText(wordToPaint, rows);
@@ -69,12 +69,12 @@ namespace dataGridViewCellPaintTest
                     for (int i = 0; i < wordsFound.Count; i++)
                     {
                         Point p = new Point(cellBounds.X+1, textBasePoints[wordsFound[i].row] - 2);
-                        String beford = rows[wordsFound[i].row].Substring(0, wordsFound[i].index);
-                        if (beford != "")
-                            p.X += getSize(beford).Width - 8;
+                        String textBefore = rows[wordsFound[i].row].Substring(0, wordsFound[i].index);
+                        if (textBefore != "")
+                            p.X += getSize(textBefore).Width - 8;
 
-                        Size fndZize = getSize(wordsFound[i].word);
-                        Rectangle rectangle = new Rectangle(p.X + 3, p.Y, fndZize.Width - 6, fndZize.Height );
+                        Size foundSize = getSize(wordsFound[i].word);
+                        Rectangle rectangle = new Rectangle(p.X + 3, p.Y, foundSize.Width - 6, foundSize.Height );
                         // The fill covers the match already drawn in the standard colour, then the
                         // match is redrawn on top in the found colour.
                         g.FillRectangle(b, rectangle);
@@ -122,7 +122,7 @@ namespace dataGridViewCellPaintTest
             List<wordLocation> wordsF = new List<wordLocation>();
             string whole = "";
             Dictionary<int, int> singularRows = new Dictionary<int, int>();
-            List<int> indexES = new List<int>();
+            List<int> indexes = new List<int>();
             int sngRow = 0;
             foreach (string row in rows)
             {
@@ -139,13 +139,13 @@ namespace dataGridViewCellPaintTest
                 int foundIndex = whole.IndexOf(wordToPaint, start);
                 if (foundIndex != -1)
                 {
-                    indexES.Add(foundIndex);
+                    indexes.Add(foundIndex);
                     start = foundIndex + 1;
                 }
                 else
                     break;
             }
-            foreach (int index in indexES)
+            foreach (int index in indexes)
             {
                 wordIndex FirstRowPosition = indexToRowPosition(index, rows);
                 wordIndex LastRowPosition = indexToRowPosition(index + wordToPaint.Length - 1, rows);
