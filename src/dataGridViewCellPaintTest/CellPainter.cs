@@ -280,8 +280,7 @@ namespace dataGridViewCellPaintTest
         /// </summary>
         static private Size getSize(string s)
         {
-            Size TextSize = TextRenderer.MeasureText(g, s, f);
-            return TextSize;
+            return TextRenderer.MeasureText(g, s, f);
         }
         /// <summary>
         /// Returns one word with its trailing space ("ab cd" gives "ab "), or an empty word flagged
